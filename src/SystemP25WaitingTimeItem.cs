@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+using System.Windows.Forms;
+
+namespace BrareVio
+{
+	//-------------------------------------------------------------------------
+	public class SystemP25WaitingTimeItem	: P25WaitingTimeItem
+	{
+		public SystemP25WaitingTimeItem(SntlDB_Node owner) : base(owner){}
+
+		public override bool IsActive () {
+            hpdbSystem s = (owner as hpdbSystem);
+            return s.SystemType.IsConventional();
+        }
+	}
+}

@@ -148,7 +148,7 @@ namespace BrareVio
                 int b0 = (tgDec >> 7) & 0x0f;
                 int b1 = (tgDec >> 3) & 0x0f;
                 int b2 = (tgDec >> 0) & 0x07;
-                if (format == EdcTgidFormat.Decimal)
+                if (format == EdcTgidFormat.Afs)
                 {
                     if (this.IsEdacsExtendedAddressing())
                     {

@@ -1,0 +1,13 @@
+/*
+ * STUB until its issue lands: only what MainForm calls.
+ */
+using System.Windows.Forms;
+
+namespace BrareVio
+{
+    public class AddChannelsOnRangForm : Form
+    {
+        public AddChannelsOnRangForm(FavoriteRoot fr) { }
+        
+    }
+}

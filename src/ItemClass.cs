@@ -68,12 +68,23 @@ namespace BrareVio
         }
     }
 
-    /// <summary>An item that opens its own editor from a button.</summary>
+    /// <summary>An item made of several choices, edited from a button.</summary>
     public class ButtonCellItem : ItemClass
     {
         public ButtonCellItem(SntlDB_Node owner) : base(owner)
         {
             ItemType = ItemType.Button;
+        }
+
+        public virtual ListItem[] Parts { get { return new ListItem[0]; } }
+
+        /// <summary>Lets the user choose each part; true when OK was pressed.</summary>
+        public bool Edit(System.Windows.Forms.IWin32Window owner)
+        {
+            using (PartsDialog dialog = new PartsDialog(this))
+            {
+                return dialog.Edit(owner);
+            }
         }
     }
 }

@@ -317,6 +317,7 @@ namespace BrareVio
 
         public override int MaxLength { get { return 16; } }
         public override string ToString() { return AlertTone + " / " + AlertVolume; }
+        public override ListItem[] Parts { get { return new ListItem[] { AlertTone, AlertVolume }; } }
     }
 
     /// <summary>The alert light colour and its pattern, shown as one cell.</summary>
@@ -334,6 +335,7 @@ namespace BrareVio
 
         public override int MaxLength { get { return 18; } }
         public override string ToString() { return AlertColor + " / " + AlertPattern; }
+        public override ListItem[] Parts { get { return new ListItem[] { AlertColor, AlertPattern }; } }
     }
 
     public class AlertToneItem : ListItem

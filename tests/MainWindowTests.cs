@@ -1,0 +1,77 @@
+using System.Reflection;
+using System.Windows.Forms;
+using BrareVio.Properties;
+using Xunit;
+
+namespace BrareVio.Tests
+{
+    /// <summary>The main window's tree, list and display formats, driven as a user drives them.</summary>
+    public class MainWindowTests
+    {
+        private static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        private static MainForm Open(TestFolder t)
+        {
+            t.LoadSample();
+            Settings.Default.FirstUpdate = false;
+            MainForm form = new MainForm();
+            form.Show();
+            typeof(MainForm).GetMethod("Initialize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+            return form;
+        }
+
+        [Fact]
+        public void TreeLoadsStatesLazilyAndListShowsChannels()
+        {
+            using (TestFolder t = new TestFolder())
+            using (MainForm form = Open(t))
+            {
+                TreeView tree = Field<TreeView>(form, "MainTreeView");
+                ListView list = Field<ListView>(form, "MainListView");
+                TreeNode state = tree.Nodes[0].Nodes[0];
+                Assert.IsType<string>(state.Nodes[0].Tag);
+                state.Expand();
+                Assert.Equal("State Radio Net", state.Nodes[0].Text);
+                TreeNode county = state.Nodes[1];
+                county.Expand();
+                TreeNode fire = county.Nodes[0];
+                fire.Expand();
+                tree.SelectedNode = fire.Nodes[0];
+                Assert.Equal(new[] { "Fire Main", "Fire Ground", "Fire Tac" },
+                    new[] { list.Items[0].Text, list.Items[1].Text, list.Items[2].Text });
+                Assert.Equal("154.4300", list.Items[0].SubItems[1].Text);
+            }
+        }
+
+        [Fact]
+        public void TgidFormatMenusRedrawTheList()
+        {
+            using (TestFolder t = new TestFolder())
+            using (MainForm form = Open(t))
+            {
+                TreeView tree = Field<TreeView>(form, "MainTreeView");
+                ListView list = Field<ListView>(form, "MainListView");
+                TreeNode state = tree.Nodes[0].Nodes[0];
+                state.Expand();
+                state.Nodes[1].Expand();
+                TreeNode city = state.Nodes[1].Nodes[1];
+                city.Expand();
+                tree.SelectedNode = city.Nodes[1];
+                Assert.Equal("16", list.Items[0].SubItems[1].Text);
+                Field<ToolStripMenuItem>(form, "hexDecimalToolStripMenuItem").PerformClick();
+                Assert.Equal("1h", list.Items[0].SubItems[1].Text);
+
+                state.Nodes[2].Expand();
+                TreeNode edacs = state.Nodes[2].Nodes[1];
+                edacs.Expand();
+                tree.SelectedNode = edacs.Nodes[1];
+                Assert.Equal("02-034", list.Items[0].SubItems[1].Text);
+                Field<ToolStripMenuItem>(form, "decimalFormatToolStripMenuItem").PerformClick();
+                Assert.Equal("284", list.Items[0].SubItems[1].Text);
+            }
+        }
+    }
+}

@@ -23,6 +23,7 @@ namespace BrareVio
         }
 
         public override int MaxLength { get { return maxLength; } }
+        public override int GetWidth() { return Math.Max(Math.Min(MaxLength, 24), TitleName.Length); }
         public override string ToString() { return szBuff; }
         public override void FromHpdb(string sz) { szBuff = sz ?? ""; }
 

@@ -599,6 +599,7 @@ namespace BrareVio
             CommandTag = "FleetMap";
             for (int i = 0; i < Blocks.Length; i++) Blocks[i] = new FleetMapBlockItem(this, i);
             FileItems = Blocks;
+            GuiItems = Blocks;
         }
 
         public override void WriteFile(StreamWriter hFile) { WriteRecord(hFile); }

@@ -279,9 +279,9 @@ namespace BrareVio {
         private void dataGrid_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             DataGridView dgv = (DataGridView)sender;
-            // Read before the try, so a null CurrentCell gives a null item instead of an
-            // exception.
-            FrequencyItem fItem = (dgv.CurrentCell != null) ? dgv.CurrentCell.Tag as FrequencyItem : null;
+            // The item of the cell validated, not of CurrentCell: Mono has already moved
+            // CurrentCell on (to the next cell after Tab) when it raises CellValidated.
+            FrequencyItem fItem = (e.ColumnIndex >= 0 && e.RowIndex >= 0) ? dgv[e.ColumnIndex, e.RowIndex].Tag as FrequencyItem : null;
             try
             {
                 if (e.ColumnIndex < 0) return;

@@ -82,6 +82,7 @@ namespace BrareVio
             // posY comes from the text and not from the 28 set above.
             label.AutoSize = true;
             label.BorderStyle = BorderStyle.Fixed3D;
+            label.UseCompatibleTextRendering = true;   // else Mono sizes a bordered label too low for its text
             label.Text = item.ToString();
             Controls.Add(label);
             posY += label.Size.Height + spaceY;

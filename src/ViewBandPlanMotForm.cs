@@ -1,5 +1,6 @@
 /*
- * STUB until its issue lands: only what MainForm calls.
+ * Shows a Motorola site's band type and custom band plan, read only: the favorites editor's
+ * band-plan page in a window of its own. The site is left as it was when the window closes.
  */
 using System.Windows.Forms;
 
@@ -7,7 +8,14 @@ namespace BrareVio
 {
     public class ViewBandPlanMotForm : Form
     {
-        public ViewBandPlanMotForm(hpdbSite site) { }
-        
+        public ViewBandPlanMotForm(hpdbSite site)
+        {
+            hpdbBandPlan_Mot plan = site.MotBandPlan;
+            fle_GuiTabPage_MotBandPlan<hpdbSite, hpdbBandPlan_Mot> page = new fle_GuiTabPage_MotBandPlan<hpdbSite, hpdbBandPlan_Mot>(site, plan);
+            page.SetToControl();
+            page.Title = "Band Plan";
+            VewFleetMapForm.ShowPage(this, page, "Band Plan : " + site, 300);
+            FormClosed += delegate { site.MotBandPlan = plan; };
+        }
     }
 }

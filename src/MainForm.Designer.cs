@@ -1024,6 +1024,7 @@ namespace BrareVio
             this.MainListView.BeforeLabelEdit += new System.Windows.Forms.LabelEditEventHandler(this.MainListView_BeforeLabelEdit);
             this.MainListView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.MainListView_KeyDown);
             this.MainListView.Click += new System.EventHandler(this.MainListView_Click);
+            this.MainListView.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MainListView_MouseDown);
             // 
             // timer1
             // 

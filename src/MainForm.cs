@@ -601,6 +601,27 @@ namespace BrareVio
             ProcReviewAvoid();
         }
 
+        /// <summary>
+        /// Runs the shortcut keys of the tree and list context menu (Insert, Delete, Ctrl+L, Ctrl+U,
+        /// Ctrl+A) while a view has focus; Mono runs them only while the menu is open.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (MainTreeView.Focused || MainListView.Focused)
+            {
+                foreach (ToolStripItem item in contextMenuStrip1.Items)
+                {
+                    ToolStripMenuItem mi = item as ToolStripMenuItem;
+                    if (mi != null && mi.Enabled && mi.ShortcutKeys == keyData)
+                    {
+                        mi.PerformClick();
+                        return true;
+                    }
+                }
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
         // リスト右クリック管理>Fleet Map
         private void showFleetMapToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -946,6 +967,14 @@ namespace BrareVio
         private void MainListView_Click(object sender, EventArgs e)
         {
 
+        }
+
+        // 右クリックでリストにフォーカスを移す
+        private void MainListView_MouseDown(object sender, MouseEventArgs e)
+        {
+            // Mono leaves the focus where it was on a right click, and the context menu would then
+            // act on the tree instead of the clicked rows.
+            if (e.Button == MouseButtons.Right) MainListView.Focus();
         }
 
         private void MainListView_DoubleClick(object sender, EventArgs e)
@@ -1622,7 +1651,10 @@ namespace BrareVio
         private void ProcAppendFavorite()
         {
             // The target list is chosen first; the source items then come from whichever view has
-            // focus. When neither has focus, nothing is added.
+            // focus. When neither has focus, nothing is added. Mono gives the focus back only after
+            // the dialog has closed, so the focus is read before it opens.
+            bool listFocused = MainListView.Focused;
+            bool treeFocused = MainTreeView.Focused;
             SelectFavoritesForm frm = new SelectFavoritesForm();
             DialogResult ret = frm.ShowDialog();
 
@@ -1631,7 +1663,7 @@ namespace BrareVio
                 FavoriteRoot fr = Database.FavoriteDatabase.GetFavoriteLits(frm.Selected);
 
                 #region リストビュー側
-                if (MainListView.Focused)
+                if (listFocused)
                 {
                     // Keeps the parent system of the last selected row; if no row is selected it
                     // stays empty and the tree is not refreshed.
@@ -1660,7 +1692,7 @@ namespace BrareVio
                 #endregion
 
                 #region ツリービュー側
-                else if (MainTreeView.Focused)
+                else if (treeFocused)
                 {
                     #region お気に入りへ登録
                     // From the tree, the selected node itself is added, and the tree refresh
@@ -1689,6 +1721,10 @@ namespace BrareVio
         // お気に入りリストからの削除の呼び出し
         private void ProcRemoveFavorite()
         {
+            // The focus is read before the confirmation, which Mono gives it back only after.
+            bool listFocused = MainListView.Focused;
+            bool treeFocused = MainTreeView.Focused;
+
             // 削除の確認
             DialogResult ret = SentinelMessage.Show(SntlMsgId.ConfirmDeleteFavoriteList, SntlMsgLevel.Confirm);
 
@@ -1706,7 +1742,7 @@ namespace BrareVio
                     // In the list, the meaning depends on the tree selection: under the favorites
                     // configuration node the rows are whole lists, to be deleted with their files;
                     // anywhere else they are entries inside one list.
-                    if (MainListView.Focused)
+                    if (listFocused)
                     {
                         GuiTreeNode parentNode = MainTreeView.SelectedNode as GuiTreeNode;
 
@@ -1762,7 +1798,7 @@ namespace BrareVio
                     #endregion
 
                     #region ツリービュー・選択>削除
-                    else if (MainTreeView.Focused)
+                    else if (treeFocused)
                     {
                         GuiTreeNode yourNode = MainTreeView.SelectedNode as GuiTreeNode;
                         SntlDB_Node yourObj = yourNode.Tag as SntlDB_Node;

@@ -2470,7 +2470,7 @@ namespace BrareVio
             }
             catch (Exception ex)
             {
-                SentinelMessage.Show(SntlMsgId.CompleteExptortKml, ex.Message );
+                SentinelMessage.Show(SntlMsgId.FailureExportKml, ex.Message );
             }
         }
 

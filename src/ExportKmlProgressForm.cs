@@ -45,7 +45,6 @@ namespace BrareVio
             CancelButton_.Size = new Size(75, 28);
             CancelButton_.Text = "&Cancel";
             CancelButton_.Click += new EventHandler(CancelButton_Click);
-            ClientSize = new Size(384, 120);
             ControlBox = false;
             Controls.AddRange(new Control[] { StateLabel, ExportProgressBar, CancelButton_ });
             Font = new Font("Arial", 9.75F);
@@ -54,6 +53,7 @@ namespace BrareVio
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterParent;
             Text = "Export to KML File";
+            ClientSize = new Size(384, 120);
             Shown += new EventHandler(ExportKmlProgressForm_Shown);
             ResumeLayout(false);
             PerformLayout();

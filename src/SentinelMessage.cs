@@ -18,6 +18,7 @@ namespace BrareVio
         FailureRemoveFaveList, FailureRenameFaveList, FailureSave, FailureSaveProfile, FirstStartupMessage,
         InvalidAscii, InvalidFrequency, InvalidLocation, InvalidTgid, OverDownLoadListsWriteHp,
         OverFaveListDownload, OverLength, OverLimit, SaveConfirm,
+        EmptyName, InvalidName,
     }
 
     public static class SentinelMessage
@@ -67,6 +68,8 @@ namespace BrareVio
             Add(SntlMsgId.OverLength, SntlMsgLevel.Error, "The text is too long.");
             Add(SntlMsgId.OverLimit, SntlMsgLevel.Error, "The value is over the limit.");
             Add(SntlMsgId.SaveConfirm, SntlMsgLevel.Confirm, "The data has been changed. Save the changes?");
+            Add(SntlMsgId.EmptyName, SntlMsgLevel.Error, "Enter a name.");
+            Add(SntlMsgId.InvalidName, SntlMsgLevel.Error, "The name cannot be used as a folder name (\\ / : * ? \" < > | or only dots).");
         }
 
         /// <summary>Shows the box; tests replace it to answer without a window.</summary>

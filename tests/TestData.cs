@@ -16,6 +16,12 @@ namespace BrareVio.Tests
         public readonly string Root;
         public readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
 
+        /// <summary>Settings a test saves go to a temporary folder (Mono keeps user.config there), not the user's.</summary>
+        static TestFolder()
+        {
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "brarevio-settings-" + Guid.NewGuid().ToString("N")));
+        }
+
         public TestFolder(DialogResult answer = DialogResult.OK)
         {
             Root = Path.Combine(Path.GetTempPath(), "brarevio-" + Guid.NewGuid().ToString("N"));

@@ -18,6 +18,7 @@ namespace BrareVio
         FailureRemoveFaveList, FailureRenameFaveList, FailureSave, FailureSaveProfile, FirstStartupMessage,
         InvalidAscii, InvalidFrequency, InvalidLocation, InvalidTgid, OverDownLoadListsWriteHp,
         OverFaveListDownload, OverLength, OverLimit, SaveConfirm,
+        FailureUpdate,
     }
 
     public static class SentinelMessage
@@ -67,6 +68,7 @@ namespace BrareVio
             Add(SntlMsgId.OverLength, SntlMsgLevel.Error, "The text is too long.");
             Add(SntlMsgId.OverLimit, SntlMsgLevel.Error, "The value is over the limit.");
             Add(SntlMsgId.SaveConfirm, SntlMsgLevel.Confirm, "The data has been changed. Save the changes?");
+            Add(SntlMsgId.FailureUpdate, SntlMsgLevel.Error, "The update could not be downloaded from the update server. Nothing was changed.");
         }
 
         /// <summary>Shows the box; tests replace it to answer without a window.</summary>

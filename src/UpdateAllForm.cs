@@ -1,13 +1,13 @@
 /*
- * STUB until its issue lands: only what MainForm calls.
+ * Update all: the newest firmware onto the scanner's card, then the master database into the
+ * program folder (UpdateForm does the work).
  */
-using System.Windows.Forms;
-
 namespace BrareVio
 {
-    public class UpdateAllForm : Form
+    public class UpdateAllForm : UpdateForm
     {
-        public UpdateAllForm() { }
-        public bool IsInitializeRequest() { return false; }
+        public UpdateAllForm() : base("Update Firmware and Master HPDB", true, true)
+        {
+        }
     }
 }

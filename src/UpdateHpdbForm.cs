@@ -1,13 +1,13 @@
 /*
- * STUB until its issue lands: only what MainForm calls.
+ * Update Master HPDB: the master database from the download server into the program folder when
+ * the server's is newer (UpdateForm does the work).
  */
-using System.Windows.Forms;
-
 namespace BrareVio
 {
-    public class UpdateHpdbForm : Form
+    public class UpdateHpdbForm : UpdateForm
     {
-        public UpdateHpdbForm() { }
-        public bool IsInitializeRequest() { return false; }
+        public UpdateHpdbForm() : base("Update Master HPDB", false, true)
+        {
+        }
     }
 }

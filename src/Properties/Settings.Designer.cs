@@ -153,5 +153,17 @@ namespace BrareVio.Properties {
                 this["DiscoveryViewer_ClientSize"] = value;
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string FtpServer {
+            get {
+                return ((string)(this["FtpServer"]));
+            }
+            set {
+                this["FtpServer"] = value;
+            }
+        }
     }
 }

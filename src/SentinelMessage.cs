@@ -18,6 +18,7 @@ namespace BrareVio
         FailureRemoveFaveList, FailureRenameFaveList, FailureSave, FailureSaveProfile, FirstStartupMessage,
         InvalidAscii, InvalidFrequency, InvalidLocation, InvalidTgid, OverDownLoadListsWriteHp,
         OverFaveListDownload, OverLength, OverLimit, SaveConfirm,
+        NoHpDrive, CompleteReadHp, CompleteWriteHp, CompleteRestoreSetting, LowSdFreeSpace,
     }
 
     public static class SentinelMessage
@@ -67,6 +68,11 @@ namespace BrareVio
             Add(SntlMsgId.OverLength, SntlMsgLevel.Error, "The text is too long.");
             Add(SntlMsgId.OverLimit, SntlMsgLevel.Error, "The value is over the limit.");
             Add(SntlMsgId.SaveConfirm, SntlMsgLevel.Confirm, "The data has been changed. Save the changes?");
+            Add(SntlMsgId.NoHpDrive, SntlMsgLevel.Error, "No scanner is selected. Connect the scanner to the PC and choose its drive.");
+            Add(SntlMsgId.CompleteReadHp, SntlMsgLevel.Information, "The data was read from the scanner.");
+            Add(SntlMsgId.CompleteWriteHp, SntlMsgLevel.Information, "The data was written to the scanner.");
+            Add(SntlMsgId.CompleteRestoreSetting, SntlMsgLevel.Information, "The user data on the scanner was cleared.");
+            Add(SntlMsgId.LowSdFreeSpace, SntlMsgLevel.Warning, "The scanner's memory card has less than 256 MB free. Free space on it before updating.");
         }
 
         /// <summary>Shows the box; tests replace it to answer without a window.</summary>

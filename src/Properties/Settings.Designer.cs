@@ -153,5 +153,17 @@ namespace BrareVio.Properties {
                 this["DiscoveryViewer_ClientSize"] = value;
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string CardFolder {
+            get {
+                return ((string)(this["CardFolder"]));
+            }
+            set {
+                this["CardFolder"] = value;
+            }
+        }
     }
 }

@@ -237,6 +237,9 @@ namespace BrareVio
         public override bool EnableDlFave { get { return true; } }
         public override bool EnableRvAvoid { get { return true; } }
 
+        /// <summary>The list's file in the current profile (it moves with Save As), else the one it was read from.</summary>
+        private string FilePath { get { return Database.FavoriteDatabase.GetFle_FileName(DispName) ?? filePath; } }
+
         /// <summary>The list's entry in the configuration.</summary>
         public pf_FaveList Entry { get { return Database.FavoriteDatabase.FaveDbConfig.Find(DispName); } }
 
@@ -262,7 +265,7 @@ namespace BrareVio
 
         public void Save()
         {
-            using (StreamWriter w = SntlFile.CreateFile(filePath, SntlFileType.Favorites_Data))
+            using (StreamWriter w = SntlFile.CreateFile(FilePath, SntlFileType.Favorites_Data))
             {
                 hpdbRecordReader.WriteQuickKeyStatus(w, "SQKs_Status", SysQKeyStatus);
                 foreach (hpdbSystem s in flSystemList) s.WriteFile(w);
@@ -272,7 +275,7 @@ namespace BrareVio
 
         public long GetFileSize()
         {
-            return File.Exists(filePath) ? new FileInfo(filePath).Length : 0;
+            return File.Exists(FilePath) ? new FileInfo(FilePath).Length : 0;
         }
     }
 }

@@ -73,5 +73,29 @@ namespace BrareVio.Tests
                 Assert.Equal("284", list.Items[0].SubItems[1].Text);
             }
         }
+    
+        [Fact]
+        public void ClosingWithChangesAsksAndCancelKeepsTheWindow()
+        {
+            using (TestFolder t = new TestFolder(DialogResult.Cancel))
+            using (MainForm form = Open(t))
+            {
+                ProfileDb.Current.GlobalOption.KeyLock.FromGui("On");
+                form.Close();
+                Assert.True(form.Visible);
+                Assert.Single(t.Messages);
+                Assert.True(Database.IsModified());
+            }
+            using (TestFolder t = new TestFolder(DialogResult.Yes))
+            using (MainForm form = Open(t))
+            {
+                ProfileDb.Current.GlobalOption.KeyLock.FromGui("On");
+                form.Close();
+                Assert.False(Database.IsModified());
+                ProfileDb.Current.Clear();
+                ProfileDb.Current.Load();
+                Assert.True(ProfileDb.Current.GlobalOption.KeyLock.Value);
+            }
+        }
     }
 }

@@ -45,24 +45,28 @@ namespace BrareVio
 
         /// <summary>
         /// Copies this record into a favorites list: the system and department it sits in are
-        /// found there by their IDs, or copied without their contents first.
+        /// found there by their IDs, or copied without their contents first. A record the list
+        /// already has gets only the contents it lacks.
         /// </summary>
         public override void AppendFavorite(FavoriteRoot fr)
         {
             List<SntlDB_Node> chain = new List<SntlDB_Node>();
             for (SntlDB_Node n = Parent; n is HpDB_Node; n = n.Parent) chain.Insert(0, n);
             SntlDB_Node target = fr;
-            foreach (SntlDB_Node n in chain)
-            {
-                SntlDB_Node found = null;
-                foreach (SntlDB_Node c in hpdbRecordReader.ContentsOf(target))
-                {
-                    if (c.GetType() == n.GetType() && c.MyId.ToString() == n.MyId.ToString()) found = c;
-                }
-                target = found ?? ((HpDB_Node)n).CopyTo(target, false);
-            }
-            CopyTo(target, true);
+            foreach (SntlDB_Node n in chain) target = Find(target, n) ?? ((HpDB_Node)n).CopyTo(target, false);
+            if (Find(target, this) == null) CopyTo(target, true);
+            else foreach (SntlDB_Node c in hpdbRecordReader.ContentsOf(this)) c.AppendFavorite(fr);
             fr.Modified = true;
+        }
+
+        /// <summary>The record under target of the same kind and ID as n.</summary>
+        private static SntlDB_Node Find(SntlDB_Node target, SntlDB_Node n)
+        {
+            foreach (SntlDB_Node c in hpdbRecordReader.ContentsOf(target))
+            {
+                if (c.GetType() == n.GetType() && c.MyId.ToString() == n.MyId.ToString()) return c;
+            }
+            return null;
         }
 
         public override void Remove(FavoriteRoot fr)

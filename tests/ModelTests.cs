@@ -90,7 +90,11 @@ namespace BrareVio.Tests
                 FavoriteRoot home = fdb.GetFavoriteLits("Home");
                 StateDb state = Database.MasterDatabase.StateList[0];
                 Database.MasterDatabase.Load(state);
-                state.CountyList[0].SystemList[0].AppendFavorite(home);
+                hpdbConventional fire = (hpdbConventional)state.CountyList[0].SystemList[0];
+                fire.CGroupList[1].AppendFavorite(home);
+                fire.AppendFavorite(home);
+                Assert.Single(home.flSystemList);
+                Assert.Equal(new[] { "EMS", "Fire Dispatch" }, home.flSystemList[0].Children.Select(c => c.ToString()));
                 Assert.True(Database.IsModified());
                 Database.Save();
                 Assert.False(Database.IsModified());
@@ -99,7 +103,7 @@ namespace BrareVio.Tests
 
                 Database.Clear();
                 Database.Load();
-                Assert.Equal("Fire Ground", ((hpdbConventional)fdb.GetFavoriteLits("Home").flSystemList[0]).CGroupList[0].CFrequencyList[1].ToString());
+                Assert.Equal("Fire Ground", ((hpdbConventional)fdb.GetFavoriteLits("Home").flSystemList[0]).CGroupList[1].CFrequencyList[1].ToString());
 
                 fdb.Copy("Home", "Copy");
                 fdb.RenameWithSave("Copy", "Away");

@@ -1177,9 +1177,8 @@ namespace BrareVio
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Close raises FormClosing, which saves the settings and may prompt to save the
-            // profile.
+            // profile; Cancel there keeps the window.
             Close();
-            Dispose();
         }
 
         // タイマー

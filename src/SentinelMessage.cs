@@ -17,7 +17,7 @@ namespace BrareVio
         FailureGoogleEarth, FailureImportHpe, FailureLoad, FailureLoadProfile, FailureOperation, FailurePaste,
         FailureRemoveFaveList, FailureRenameFaveList, FailureSave, FailureSaveProfile, FirstStartupMessage,
         InvalidAscii, InvalidFrequency, InvalidLocation, InvalidTgid, OverDownLoadListsWriteHp,
-        OverFaveListDownload, OverLength, OverLimit, SaveConfirm,
+        OverFaveListDownload, OverLength, OverLimit, SaveConfirm, UnknownZipCode,
     }
 
     public static class SentinelMessage
@@ -67,6 +67,7 @@ namespace BrareVio
             Add(SntlMsgId.OverLength, SntlMsgLevel.Error, "The text is too long.");
             Add(SntlMsgId.OverLimit, SntlMsgLevel.Error, "The value is over the limit.");
             Add(SntlMsgId.SaveConfirm, SntlMsgLevel.Confirm, "The data has been changed. Save the changes?");
+            Add(SntlMsgId.UnknownZipCode, SntlMsgLevel.Error, "The ZIP/postal code was not found.");
         }
 
         /// <summary>Shows the box; tests replace it to answer without a window.</summary>

@@ -249,6 +249,7 @@ public partial class ProfileForm : Form{
                 panelQuickKeys.SetToControl();
                 panelQuickKeys.Title = "Quick Keys Status";
                 panelQuickKeys.Name  = "tabPage_QuickKeys";
+                panelQuickKeys.ContextMenuStrip = QkeyStatus_ContextMenu;
                 tabControl1.TabPages.Insert(CsTabPageIndex, panelQuickKeys);
             }
             /* Quick Keys End */
@@ -343,6 +344,7 @@ public partial class ProfileForm : Form{
                 pf_Poi a = lv.SelectedItems[0].Tag as pf_Poi;
                 ProfileDb.Current.Location.Latitude.Value   = a.Latitude .Value;
                 ProfileDb.Current.Location.Longitude.Value  = a.Longitude.Value;
+                ProfileDb.Current.Location.Modified = true;
                 CurrentLatitude_TextBox .Text       = ProfileDb.Current.Location.Latitude.ToString();
                 CurrentLongitude_TextBox.Text       = ProfileDb.Current.Location.Longitude.ToString();
                 CurrentRange_ComboBox.Text          = a.Range.ToString();
@@ -372,6 +374,7 @@ public partial class ProfileForm : Form{
                 Count--;
                 pf_Poi a = lv.SelectedItems[Count].Tag as pf_Poi;
                 ProfileDb.Current.PoiList.List.Remove(  a );
+                ProfileDb.Current.PoiList.Modified = true;
                 int DelIndex = lv.SelectedIndices[ Count ];
                 lv.Items.RemoveAt( DelIndex );
             }

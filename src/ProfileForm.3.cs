@@ -351,7 +351,7 @@ namespace BrareVio
             ViewFrequenciesListForm viewForm = new ViewFrequenciesListForm(
                 ProfileDb.Current.Avoids.FrequenciesList,
                 250u,
-                this.ProfileDb.Current.Avoids,
+                ProfileDb.Current.Avoids,
                 "Avoided Frequencies for Search"
                 );
 
@@ -364,7 +364,7 @@ namespace BrareVio
             ViewFrequenciesListForm viewForm = new ViewFrequenciesListForm(
                 ProfileDb.Current.IfExchanges.FrequenciesList,
                 100u,
-                this.ProfileDb.Current.IfExchanges,
+                ProfileDb.Current.IfExchanges,
                 "Intermediate Frequency Exchange"
                 );
 

@@ -22,6 +22,7 @@ namespace BrareVio
         NoHpDrive, CompleteReadHp, CompleteWriteHp, CompleteRestoreSetting, LowSdFreeSpace,
         EmptyName, InvalidName,
         FailureExportKml,
+        UnknownZipCode,
     }
 
     public static class SentinelMessage
@@ -80,6 +81,7 @@ namespace BrareVio
             Add(SntlMsgId.EmptyName, SntlMsgLevel.Error, "Enter a name.");
             Add(SntlMsgId.InvalidName, SntlMsgLevel.Error, "The name cannot be used as a folder name (\\ / : * ? \" < > | or only dots).");
             Add(SntlMsgId.FailureExportKml, SntlMsgLevel.Error, "The KML file could not be exported.");
+            Add(SntlMsgId.UnknownZipCode, SntlMsgLevel.Error, "The ZIP/postal code was not found.");
         }
 
         /// <summary>Shows the box; tests replace it to answer without a window.</summary>

@@ -975,6 +975,11 @@ namespace BrareVio
             // Mono leaves the focus where it was on a right click, and the context menu would then
             // act on the tree instead of the clicked rows.
             if (e.Button == MouseButtons.Right) MainListView.Focus();
+            // Mono starts a label edit on any click of a selected row, and throws inside the
+            // ListView (ending the program) when BeforeLabelEdit cancels it: only a left click in
+            // a list of renamable rows may start one.
+            MainListView.LabelEdit = e.Button == MouseButtons.Left && MainListView.Items.Count > 0
+                && ((SntlDB_Node)MainListView.Items[0].Tag).EnableRnameChannel;
         }
 
         private void MainListView_DoubleClick(object sender, EventArgs e)
@@ -1071,9 +1076,10 @@ namespace BrareVio
 
                 System.Windows.Forms.ListView LView = (System.Windows.Forms.ListView)sender;
 
-                if (LView.SelectedItems.Count > 0)
+                // The edited row is e.Item: under Mono a rename ended by a click on another row
+                // arrives while no row is selected, and the row would show a name never stored.
                 {
-                    SntlDB_Node selectedItem = LView.SelectedItems[0].Tag as SntlDB_Node;
+                    SntlDB_Node selectedItem = LView.Items[e.Item].Tag as SntlDB_Node;
                     // New names are checked in order: longer than 64 characters gives OverLength,
                     // non-ASCII gives InvalidAscii. Either case cancels the edit so the row keeps
                     // its old text. Example: a 65-character name is rejected before the ASCII

@@ -385,8 +385,8 @@ public partial class ProfileForm : Form{
         {
             if ( e.Label != null ) {
                 ListView lv = (ListView)sender;
-                if ( lv.SelectedItems.Count > 0 ) {
-                    SntlDB_Node pf = lv.SelectedItems[0].Tag as SntlDB_Node;
+                { // the edited row is e.Item; a click on another row ends the edit with none selected
+                    SntlDB_Node pf = lv.Items[e.Item].Tag as SntlDB_Node;
                     var eLabel = e.Label;
                     eLabel = eLabel.TrimEnd( ' ' );
                     if ( eLabel.Length > 64 ) {

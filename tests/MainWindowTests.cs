@@ -75,6 +75,43 @@ namespace BrareVio.Tests
         }
     
         [Fact]
+        public void ListRenamesOnlyFavoritesRowsAndStoresTheEditedRow()
+        {
+            using (TestFolder t = new TestFolder())
+            using (MainForm form = Open(t))
+            {
+                TreeView tree = Field<TreeView>(form, "MainTreeView");
+                ListView list = Field<ListView>(form, "MainListView");
+                MethodInfo down = typeof(MainForm).GetMethod("MainListView_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+                TreeNode state = tree.Nodes[0].Nodes[0];
+                state.Expand();
+                state.Nodes[1].Expand();
+                TreeNode fire = state.Nodes[1].Nodes[0];
+                fire.Expand();
+                tree.SelectedNode = fire.Nodes[0];
+                down.Invoke(form, new object[] { list, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+                Assert.False(list.LabelEdit);
+
+                Database.FavoriteDatabase.FaveDbConfig.AppendFavoriteList("Mine", true);
+                ((SntlDB_Node)fire.Nodes[0].Tag).AppendFavorite(Database.FavoriteDatabase.GetFavoriteLits("Mine"));
+                Database.Save();
+                typeof(MainForm).GetMethod("Initialize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                TreeNode mine = tree.Nodes[1].Nodes[0];
+                mine.Expand();
+                mine.Nodes[0].Expand();
+                tree.SelectedNode = mine.Nodes[0].Nodes[0];
+                down.Invoke(form, new object[] { list, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+                Assert.True(list.LabelEdit);
+                // Under Mono a rename ended by a click on another row comes with no row selected.
+                list.SelectedItems.Clear();
+                typeof(MainForm).GetMethod("MainListView_AfterLabelEdit", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { list, new LabelEditEventArgs(0, "Main Renamed") });
+                Assert.Equal("Main Renamed", list.Items[0].Tag.ToString());
+                Assert.True(Database.IsModified());
+            }
+        }
+
+        [Fact]
         public void ClosingWithChangesAsksAndCancelKeepsTheWindow()
         {
             using (TestFolder t = new TestFolder(DialogResult.Cancel))

@@ -71,11 +71,15 @@ namespace BrareVio
             RefreshFavoriteList();
         }
 
-        /// <summary>Focuses the tree and selects its first node when nothing is selected.</summary>
+        /// <summary>
+        /// Focuses the tree and selects its first node when no node of it is selected (after a
+        /// rebuild the old selection is no longer in the tree), so the list shows current records.
+        /// </summary>
         public void Focus()
         {
             tree.Focus();
-            if (tree.SelectedNode == null && tree.Nodes.Count > 0) tree.SelectedNode = tree.Nodes[0];
+            TreeNode selected = tree.SelectedNode;
+            if ((selected == null || selected.TreeView == null) && tree.Nodes.Count > 0) tree.SelectedNode = tree.Nodes[0];
         }
 
         public void AddHpdbRootNode(GuiTreeNode node, StateDb state)

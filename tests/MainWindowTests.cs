@@ -47,6 +47,23 @@ namespace BrareVio.Tests
         }
 
         [Fact]
+        public void ReloadShowsTheNewRecordsInTheList()
+        {
+            using (TestFolder t = new TestFolder())
+            using (MainForm form = Open(t))
+            {
+                TreeView tree = Field<TreeView>(form, "MainTreeView");
+                ListView list = Field<ListView>(form, "MainListView");
+                TreeNode state = tree.Nodes[0].Nodes[0];
+                state.Expand();
+                tree.SelectedNode = state.Nodes[1];
+                Assert.Equal("North County Fire", list.Items[0].Text);
+                typeof(MainForm).GetMethod("Initialize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                Assert.Equal("Sample State", list.Items[0].Text);
+            }
+        }
+
+        [Fact]
         public void TgidFormatMenusRedrawTheList()
         {
             using (TestFolder t = new TestFolder())

@@ -74,11 +74,9 @@ namespace BrareVio
         private void UpdateFirmware()
         {
             string info = Path.Combine(SntlFile.TargetDataFolder, SntlFile.FileName(SntlFileType.TallaVia_Info));
-            string before = "None";
-            foreach (string[] p in SntlFile.ReadRecords(info, SntlFileType.TallaVia_Info))
-            {
-                if (p[0] == "Firmware" && p.Length > 1) before = p[1];
-            }
+            FileHpInfo hpInfo = new FileHpInfo(null);
+            if (!hpInfo.LoadFromTallaVia(SntlFile.TargetDataFolder)) throw new InvalidDataException(info + " : the scanner information cannot be read.");
+            string before = hpInfo.HpiFirmwareVersion.Version == "" ? "None" : hpInfo.HpiFirmwareVersion.Version;
             FirmwareLabel.Text = "Firmware: " + before;
             string prefix = define.TargetFamilyName + "_V";
             string after = before;

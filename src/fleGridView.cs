@@ -31,6 +31,7 @@ namespace BrareVio
             this.editableRows = editableRows;
             grid.AllowUserToAddRows = false;
             grid.AllowUserToDeleteRows = false;
+            grid.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
             grid.CellValueChanged += Grid_CellValueChanged;
             grid.CurrentCellDirtyStateChanged += delegate
             {
@@ -141,11 +142,11 @@ namespace BrareVio
         }
 
         /// <summary>Writes a cell's text to its item; a refused text is put back as it was.</summary>
-        private void Store(DataGridViewCell cell, string text, bool report)
+        private void Store(DataGridViewCell cell, string text)
         {
             ItemClass item = cell.Tag as ItemClass;
             if (item == null || cell.ReadOnly || !item.IsActive()) return;
-            if (text != item.ToString() && (!report || item.IsValidated(text)) && item.FromGui(text))
+            if (text != item.ToString() && item.IsValidated(text) && item.FromGui(text))
             {
                 SntlDB_Node node = grid.Rows[cell.RowIndex].Tag as SntlDB_Node;
                 if (tree != null && item == node.NameTag) tree.RenameNode(node);
@@ -157,7 +158,7 @@ namespace BrareVio
         {
             if (showing || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             DataGridViewCell cell = grid[e.ColumnIndex, e.RowIndex];
-            Store(cell, Convert.ToString(cell.Value), true);
+            Store(cell, Convert.ToString(cell.Value));
         }
 
         private void Grid_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -169,7 +170,7 @@ namespace BrareVio
 
         /// <summary>
         /// Pastes TAB-separated lines from the current cell on: each line fills a row, each field a
-        /// cell; fields an item refuses are left as they were.
+        /// cell; fields an item refuses, as it refuses them typed, are left as they were.
         /// </summary>
         public void Paste(string text)
         {
@@ -182,7 +183,7 @@ namespace BrareVio
                 string[] fields = lines[l].Split('\t');
                 for (int f = 0; f < fields.Length && c0 + f < grid.Columns.Count; f++)
                 {
-                    Store(grid[c0 + f, r0 + l], fields[f], false);
+                    Store(grid[c0 + f, r0 + l], fields[f]);
                 }
             }
         }

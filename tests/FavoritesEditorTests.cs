@@ -98,13 +98,24 @@ namespace BrareVio.Tests
                 {
                     DataGridView grid = Field<DataGridView>(page, "dataGrid");
                     grid.CurrentCell = grid[0, 0];
-                    Field<fleGridView<hpdbCGroup, hpdbCFrequency>>(page, "gridView").Paste("One\t155.1000\r\nTwo\t9999\r\n");
+                    fleGridView<hpdbCGroup, hpdbCFrequency> view = Field<fleGridView<hpdbCGroup, hpdbCFrequency>>(page, "gridView");
+                    view.Paste("One\t155.1000\r\nTwo\t9999\r\n");
+
+                    // A whole row copied pastes field for field; its name, taken by that row, is refused as typed.
+                    grid.ClearSelection();
+                    grid.Rows[0].Selected = true;
+                    string row = grid.GetClipboardContent().GetText();
+                    grid.CurrentCell = grid[0, 2];
+                    view.Paste(row);
                 }
+                Assert.Equal("Fire Tac", dept.CFrequencyList[2].ToString());
+                Assert.Equal("155.1000", dept.CFrequencyList[2].Frequency.ToString());
+                Assert.Equal("FM", dept.CFrequencyList[2].Modulation.ToString());
+                Assert.Contains(SentinelMessage.GetMessage(SntlMsgId.ExistName), t.Messages);
                 Assert.Equal("One", dept.CFrequencyList[0].ToString());
                 Assert.Equal("155.1000", dept.CFrequencyList[0].Frequency.ToString());
                 Assert.Equal("Two", dept.CFrequencyList[1].ToString());
                 Assert.Equal("154.2800", dept.CFrequencyList[1].Frequency.ToString());
-                Assert.Equal("Fire Tac", dept.CFrequencyList[2].ToString());
                 Assert.True(fr.Modified);
             }
         }

@@ -2,7 +2,7 @@
  * Binds a DataGridView to a list of records: a row a record, a column an item of its GuiItems. Each
  * cell keeps its item in its Tag; an edit is checked by the item and written back at once, and the
  * row is shown again. Lists of choices become combo cells, combined items button cells, inactive
- * items "---". Names edited here are shown on the tree as well.
+ * items "---". Names and avoids edited here are shown on the tree as well.
  */
 using System;
 using System.Collections.Generic;
@@ -148,8 +148,7 @@ namespace BrareVio
             if (item == null || cell.ReadOnly || !item.IsActive()) return;
             if (text != item.ToString() && item.IsValidated(text) && item.FromGui(text))
             {
-                SntlDB_Node node = grid.Rows[cell.RowIndex].Tag as SntlDB_Node;
-                if (tree != null && item == node.NameTag) tree.RenameNode(node);
+                if (tree != null) tree.RenameNode(grid.Rows[cell.RowIndex].Tag as SntlDB_Node);
             }
             ShowRow(cell.RowIndex);
         }

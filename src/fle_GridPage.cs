@@ -16,16 +16,11 @@ namespace BrareVio
     {
         protected DataGridView dataGrid;
         protected fleGridView<TParent, TChildren> gridView;
-        private fleTreeView tree;
-        private List<TChildren> rows;
 
         public fle_GridPage(fleTreeView tree, TParent parent, List<TChildren> rows)
         {
-            this.tree = tree;
-            this.rows = rows;
             InitializeComponent();
             gridView = new fleGridView<TParent, TChildren>(dataGrid, tree, parent, rows, false);
-            if (tree != null) dataGrid.CellEndEdit += delegate (object s, DataGridViewCellEventArgs e) { tree.RenameNode(rows[e.RowIndex]); };
         }
 
         private void InitializeComponent()
@@ -90,10 +85,6 @@ namespace BrareVio
             {
                 dataGrid.EndEdit();
                 gridView.Paste(Clipboard.GetText());
-                if (tree != null)
-                {
-                    foreach (TChildren n in rows) tree.RenameNode(n);
-                }
             }
             catch (Exception ex)
             {

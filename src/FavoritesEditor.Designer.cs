@@ -175,7 +175,7 @@ namespace BrareVio
             this.locationFormatToolStripMenuItem.Name = "locationFormatToolStripMenuItem";
             this.locationFormatToolStripMenuItem.Size = new System.Drawing.Size(236, 22);
             this.locationFormatToolStripMenuItem.Text = "Location Format";
-            this.locationFormatToolStripMenuItem.DropDownOpened += new System.EventHandler(this.locationFormatToolStripMenuItem_DropDownOpening);
+            this.locationFormatToolStripMenuItem.DropDownOpening += new System.EventHandler(this.locationFormatToolStripMenuItem_DropDownOpening);
             // 
             // dmsToolStripMenuItem
             // 

@@ -34,7 +34,7 @@ namespace BrareVio
             
             if (Decimal.TryParse(sz, out decFreq))
             {
-                if (decFreq < 4000000)
+                if (0 <= decFreq && decFreq < 4000000)
                 {
                     uint uiFreq = (uint)(decFreq * 1000);
                     if (this.min <= uiFreq && uiFreq <= this.max)
@@ -60,7 +60,7 @@ namespace BrareVio
 
 			if (Decimal.TryParse(sz, out decFreq))
 			{
-				if (decFreq < 4000000)
+				if (0 <= decFreq && decFreq < 4000000)
 				{
 					uint uiFreq = (uint)(decFreq * 1000);
 					if (this.min <= uiFreq && uiFreq <= this.max)

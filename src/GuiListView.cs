@@ -103,8 +103,10 @@ namespace BrareVio
 				TChildren children	= items[i];
 				ItemClass[] child	= children.GuiItems;
 				ListViewItem child0	= new ListViewItem( child[0].ToString() );
+				child0.SubItems[0].Tag	= child[0];
 				for(int j=1;j<child.Length;++j){
-					child0.SubItems.Add( child[j].ToString() );
+					child0.SubItems.Add( child[j].IsActive() ? child[j].ToString() : "---" );
+					child0.SubItems[j].Tag	= child[j];
 				}
 				child0.Tag	= items[i];
 				if(items[i].Avoid.Value){

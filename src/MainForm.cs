@@ -961,6 +961,8 @@ namespace BrareVio
                 // so the menu handlers act on that node through SelectedNode. Clicking empty space
                 // gives null and clears the selection.
                 MainTreeView.SelectedNode = MainTreeView.GetNodeAt(e.X, e.Y);
+                // Clearing the selection raises no AfterSelect, so the buttons are disabled here.
+                if (MainTreeView.SelectedNode == null) ChangeButtonState(null);
             }
         }
 
@@ -1337,6 +1339,7 @@ namespace BrareVio
             // redrawn to show any edits.
             ProfileForm frm = new ProfileForm();
             frm.ShowDialog();
+            frm.Dispose();
 
             // タイトルを書き換え
             ModifiyTitle();

@@ -296,6 +296,7 @@ public partial class ProfileForm : Form{
 
                 PoiListView.Refresh( GetCurrentLoaction() ); // C_20150819_1 // 20150918
             }
+            form.Dispose();
         }
 
         private void AppendPoi_Button_Click(object sender, EventArgs e)
@@ -324,6 +325,7 @@ public partial class ProfileForm : Form{
                 ProfileDb.Current.PoiList.List.Add( pf );
                 PoiListView.Renewal( GetCurrentLoaction() );// C_20150627_1
             }
+            nameForm.Dispose();
             PoiListView.Refresh( GetCurrentLoaction() ); // C_20150819_1
         }
 

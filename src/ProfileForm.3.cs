@@ -356,6 +356,7 @@ namespace BrareVio
                 );
 
             viewForm.ShowDialog();
+            viewForm.Dispose();
         }
 
         private void button_IfExchange_Click(object sender, EventArgs e)
@@ -369,6 +370,7 @@ namespace BrareVio
                 );
 
             viewForm.ShowDialog();
+            viewForm.Dispose();
         }
 
         private void button_SwsOptions_Click(object sender, EventArgs e)
@@ -376,6 +378,7 @@ namespace BrareVio
             SwsOptionForm swsOptionForm = new SwsOptionForm();
 
             swsOptionForm.ShowDialog();
+            swsOptionForm.Dispose();
         }
 
         #region WX FIPSボタンイベント

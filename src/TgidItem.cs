@@ -110,7 +110,7 @@ namespace BrareVio
             {
                 return a.Tgid.Value - b.Tgid.Value;
             }
-            if (MotTypeI_Id != null && b.MotTypeI_Id != null)
+            if (MotTypeI_Id != null || b.MotTypeI_Id != null)
             {
                 if (a.MotTypeI_Id == null) { return -1; }
                 if (b.MotTypeI_Id == null) { return 1; }

@@ -645,7 +645,7 @@ namespace BrareVio
             this.InitializeComponent();
 
             this.MessageText = MessageText;
-            this.CaptionText = "UBCDx36 Sentinel";
+            this.CaptionText = CaptionText ?? "UBCDx36 Sentinel";
 
             if (MaxLength > 0)
             {

@@ -139,6 +139,9 @@ namespace BrareVio.Tests
                     grid[2, 1].Value = "410";
                     hpdbBpMot_element row = site.MotBandPlan.bandplans[1];
                     Assert.Equal(12500u, row.Spacing.Frequency);
+                    grid[1, 1].Value = "-5";
+                    Assert.Equal(12500u, row.Spacing.Frequency);
+                    Assert.Contains(SentinelMessage.GetMessage(SntlMsgId.InvalidFrequency), t.Messages);
 
                     grid[0, 1].Value = "0";
                     grid.CurrentCell = grid[1, 0];

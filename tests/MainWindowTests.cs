@@ -43,6 +43,15 @@ namespace BrareVio.Tests
                 Assert.Equal(new[] { "Fire Main", "Fire Ground", "Fire Tac" },
                     new[] { list.Items[0].Text, list.Items[1].Text, list.Items[2].Text });
                 Assert.Equal("154.4300", list.Items[0].SubItems[1].Text);
+
+                // A right click on the tree's empty space clears the selection and its actions.
+                ToolStripButton avoid = Field<ToolStripButton>(form, "SetAvoidToolStripButton");
+                Assert.True(avoid.Enabled);
+                Assert.Null(tree.GetNodeAt(5, tree.ClientSize.Height - 5));
+                typeof(MainForm).GetMethod("MainTreeView_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { tree, new MouseEventArgs(MouseButtons.Right, 1, 5, tree.ClientSize.Height - 5, 0) });
+                Assert.Null(tree.SelectedNode);
+                Assert.False(avoid.Enabled);
             }
         }
 
@@ -135,7 +144,8 @@ namespace BrareVio.Tests
             using (MainForm form = Open(t))
             {
                 ProfileDb.Current.GlobalOption.KeyLock.FromGui("On");
-                form.Close();
+                Field<ToolStripMenuItem>(form, "exitToolStripMenuItem").PerformClick();
+                Assert.False(form.IsDisposed);
                 Assert.True(form.Visible);
                 Assert.Single(t.Messages);
                 Assert.True(Database.IsModified());

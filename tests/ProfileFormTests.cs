@@ -110,6 +110,21 @@ namespace BrareVio.Tests
                 Assert.Equal("Work", box.NewName);
                 Assert.Single(t.Messages);
                 box.Close();
+
+                // A rename is stored on the edited row, not on the selected one.
+                foreach (string name in new[] { "Home", "Shop" })
+                {
+                    pf_Poi poi = new pf_Poi(ProfileDb.Current);
+                    poi.NameTag.FromGui(name);
+                    ProfileDb.Current.PoiList.List.Add(poi);
+                }
+                ProfileForm form = OpenEditor();
+                ListView list = (ListView)Field(form, "Poi_ListView");
+                list.Items[0].Selected = true;
+                form.GetType().GetMethod("Poi_ListView_AfterLabelEdit", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { list, new LabelEditEventArgs(1, "Work") });
+                form.Close();
+                Assert.Equal(new[] { "Home", "Work" }, ProfileDb.Current.PoiList.List.ConvertAll(x => x.ToString()).ToArray());
             }
         }
 

@@ -4,7 +4,7 @@ namespace BrareVio
     public class AgcAnalogResponseTimeItem : ListItem
     {
         public AgcAnalogResponseTimeItem(SntlDB_Node owner)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
             TitleName = "AGC Analog Response Time";
             DefaultIndex = 4;
@@ -43,7 +43,7 @@ namespace BrareVio
     public class AgcAnalogReferenceTimeItem : ListItem
     {
         public AgcAnalogReferenceTimeItem(SntlDB_Node owner)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
             TitleName = "Agc Analog Reference Time";
             DefaultIndex = 5;

@@ -4,7 +4,7 @@ namespace BrareVio
     public class BacklightDimmerItem : ListItem
     {
         public BacklightDimmerItem(SntlDB_Node owner)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
             TitleName = "Dimmer";
             DefaultIndex = 4;
@@ -31,7 +31,7 @@ namespace BrareVio
     public class BacklightTimerEventItem : ListItem
     {
         public BacklightTimerEventItem(SntlDB_Node owner)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
             TitleName = "Backlight Timer";
             DefaultIndex = 1;
@@ -55,7 +55,7 @@ namespace BrareVio
     public class BacklightEvent4SquelchItem : ListItem
     {
         public BacklightEvent4SquelchItem(SntlDB_Node owner, string Title)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
             TitleName = Title;
             DefaultIndex = 0;
@@ -80,7 +80,7 @@ namespace BrareVio
     public class BacklightEvent4KeyPressItem : ListItem
     {
         public BacklightEvent4KeyPressItem(SntlDB_Node owner, string Title)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
             TitleName = Title;
             DefaultIndex = 0;

@@ -5,11 +5,11 @@ namespace BrareVio
     public class BandPlanFreqItem : FrequencyItem
     {
         public BandPlanFreqItem(SntlDB_Node owner)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
         }
         public BandPlanFreqItem(SntlDB_Node owner, bool bAccept0MHz)
-            : base((SntlDB_Node)owner, bAccept0MHz)
+            : base(owner, bAccept0MHz)
         {
         }
         /// <summary>Convert from formated string</summary>

@@ -4,7 +4,7 @@ namespace BrareVio
     public class DualWatchItem : ListItem
     {
         public DualWatchItem(SntlDB_Node owner, string Title)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
             TitleName = Title;
             DefaultIndex = 0;

@@ -10,7 +10,7 @@ namespace BrareVio
 
         /// <summary>Constructor</summary>
         public FreqKHzItem(SntlDB_Node owner)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
         }
 

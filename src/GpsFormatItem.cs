@@ -6,7 +6,7 @@ namespace BrareVio
     public class GpsFormatItem : ListItem
     {
         public GpsFormatItem(SntlDB_Node owner)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
             TitleName = "Gps Format";
             DefaultIndex = 0;
@@ -54,7 +54,7 @@ namespace BrareVio
     public class GpsBaudrateItem : ListItem
     {
         public GpsBaudrateItem(SntlDB_Node owner)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
             TitleName = "Gps Baud Rate";
             DefaultIndex = 1;
@@ -82,7 +82,7 @@ namespace BrareVio
     public class GpsUnitItem : ListItem
     {
         public GpsUnitItem(SntlDB_Node owner)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
             TitleName = "Gps Unit";
             DefaultIndex = 0;

@@ -4,7 +4,7 @@ namespace BrareVio
     public class KeyBeepeItem : ListItem
     {
         public KeyBeepeItem(SntlDB_Node owner, int Initial)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
             TitleName = "Key Beepe";
             DefaultIndex = Initial;

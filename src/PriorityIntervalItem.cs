@@ -4,7 +4,7 @@ namespace BrareVio
     public class PriorityIntervalItem : ListItem
     {
         public PriorityIntervalItem(SntlDB_Node owner)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
             TitleName = "Priority Interval";
             DefaultIndex = 1;
@@ -35,7 +35,7 @@ namespace BrareVio
     public class PriorityMaxChannelItem : ListItem
     {
         public PriorityMaxChannelItem(SntlDB_Node owner)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
             TitleName = "Max Channels/Priority Scan";
             DefaultIndex = 99;

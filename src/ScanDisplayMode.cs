@@ -4,7 +4,7 @@ namespace BrareVio
     public class ScanDisplayModeItem : ListItem
     {
         public ScanDisplayModeItem(SntlDB_Node owner)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
             TitleName = "Display Mode";
             DefaultIndex = 0;

@@ -4,7 +4,7 @@ namespace BrareVio
     public class SearchKeyItem : ListItem
     {
         public SearchKeyItem(SntlDB_Node owner, string Title, int Initial)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
             TitleName = Title;
             DefaultIndex = Initial;

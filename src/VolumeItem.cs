@@ -4,7 +4,7 @@ namespace BrareVio
     public class VolumValueItem : ListItem
     {
         public VolumValueItem(SntlDB_Node owner)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
             TitleName = "Volume";
             DefaultIndex = 8;
@@ -38,7 +38,7 @@ namespace BrareVio
     public class SquelchValueItem : ListItem
     {
         public SquelchValueItem(SntlDB_Node owner)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
             TitleName = "Squelch";
             DefaultIndex = 2;

@@ -4,7 +4,7 @@ namespace BrareVio
     public class WxPriorityModeItem : ListItem
     {
         public WxPriorityModeItem(SntlDB_Node owner)
-            : base((SntlDB_Node)owner)
+            : base(owner)
         {
             TitleName = "WX Priority Mode";
             DefaultIndex = 0;

@@ -16,7 +16,7 @@ namespace BrareVio
 
         private SntlDB_Node owner;
 
-        public string BuyerName = "Unknown";
+        public string ModelName = "Unknown";
         public HpiVersion HpiFirmwareVersion = new HpiVersion();
         public HpiVersion HpiWifiVersion = new HpiVersion();
         public string Esn = "";
@@ -39,7 +39,7 @@ namespace BrareVio
                     if (p.Length < 2) continue;
                     switch (p[0])
                     {
-                        case "Model": BuyerName = p[1]; break;
+                        case "Model": ModelName = p[1]; break;
                         case "Firmware": HpiFirmwareVersion.Version = p[1]; break;
                         case "WiFi": HpiWifiVersion.Version = p[1]; break;
                         case "ESN": Esn = p[1]; break;

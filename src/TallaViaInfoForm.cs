@@ -56,9 +56,9 @@ namespace BrareVio
 				if(sd == DriveNameMono){	// ドライブ名が一致
 					FileHpInfo		info = new FileHpInfo(null);
 					if( info.LoadFromTallaVia(sd+@"\"+Model.sdRoot) &&	// ドライブからバージョン情報とESN取得
-						info.BuyerName!="Unknown" )
+						info.ModelName!="Unknown" )
 					{
-						ModelName_Label.Text		= info.BuyerName.ToString();
+						ModelName_Label.Text		= info.ModelName.ToString();
 						FirmVersion_Label.Text		= FirmVersion_Label.Text = info.HpiFirmwareVersion.Version.ToString();
 						string	WifiVersion	 = info.HpiWifiVersion.Version.ToString();
 						string[] ver2;

@@ -59,7 +59,7 @@ namespace BrareVio
 						info.ModelName!="Unknown" )
 					{
 						ModelName_Label.Text		= info.ModelName.ToString();
-						FirmVersion_Label.Text		= FirmVersion_Label.Text = info.HpiFirmwareVersion.Version.ToString();
+						FirmVersion_Label.Text		= info.HpiFirmwareVersion.Version.ToString();
 						string	WifiVersion	 = info.HpiWifiVersion.Version.ToString();
 						string[] ver2;
 						ver2						= WifiVersion.Split('.');

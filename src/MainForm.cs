@@ -1371,7 +1371,7 @@ namespace BrareVio
             // writing. Example: 257 lists on is refused, 256 goes ahead.
             Database.Save();
 
-            if (Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() > 256)
+            if (Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() > define.MaxDlFList)
             {
                 SentinelMessage.Show(SntlMsgId.OverDownLoadListsWriteHp);
 
@@ -2784,7 +2784,7 @@ namespace BrareVio
                     // ダウンロードも有効に変更するときのリストリミット判定
                     if (iL == true)
                     {
-                        if (pfl.Download == false && Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() >= 256)
+                        if (pfl.Download == false && Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() >= define.MaxDlFList)
                         {
                             dlLimit = true;
                         }
@@ -2809,7 +2809,7 @@ namespace BrareVio
                 if (iL == true)
                 {
                     // The same 256-list limit applies to the selected tree node.
-                    if (fr.Download == false && Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() >= 256)
+                    if (fr.Download == false && Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() >= define.MaxDlFList)
                     {
                         dlLimit = true;
                     }
@@ -2878,7 +2878,7 @@ namespace BrareVio
                     #region on処理のときの例外処理
                     // Switching an off list on is refused once 256 lists are on; the loop then
                     // stops, so earlier rows keep their new value and later rows stay unchanged.
-                    if (iL == true && pfl.Download == false && Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() >= 256)
+                    if (iL == true && pfl.Download == false && Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() >= define.MaxDlFList)
                     {
                         x = true;
                         break;
@@ -2910,7 +2910,7 @@ namespace BrareVio
                 #region on処理のときの例外処理
                 // The tree node follows the same limit: over it, Download stays off and only the
                 // warning appears.
-                if (iL == true && fr.Download == false && Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() >= 256)
+                if (iL == true && fr.Download == false && Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() >= define.MaxDlFList)
                 {
                     x = true;
                 }

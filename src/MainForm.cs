@@ -2765,7 +2765,7 @@ namespace BrareVio
             // どちらがクリックされたかの処理
             System.Windows.Forms.ToolStripDropDownItem ddi = sender as System.Windows.Forms.ToolStripDropDownItem;
             // On and Off share this handler and are told apart by the item's text.
-            bool iL = (ddi.Text == "On");
+            bool turnOn = (ddi.Text == "On");
 
             bool dlLimit = false;     // DLリミットオーバー用
             #region リストビュー・ツリービュー分岐
@@ -2779,10 +2779,10 @@ namespace BrareVio
                     // Monitor is still set but Download stays off and a warning is shown. Example:
                     // with 256 lists on, switching monitor on for a list that is off leaves its
                     // download off.
-                    pfl.Monitor = iL;
+                    pfl.Monitor = turnOn;
 
                     // ダウンロードも有効に変更するときのリストリミット判定
-                    if (iL == true)
+                    if (turnOn == true)
                     {
                         if (pfl.Download == false && Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() >= define.MaxDlFList)
                         {
@@ -2803,10 +2803,10 @@ namespace BrareVio
                 GuiTreeNode Node = MainTreeView.SelectedNode as GuiTreeNode;
                 FavoriteRoot fr= Node.Tag as FavoriteRoot;
 
-                fr.Monitor = iL;
+                fr.Monitor = turnOn;
 
                 // ダウンロードも有効に変更するときのリストリミット判定
-                if (iL == true)
+                if (turnOn == true)
                 {
                     // The same 256-list limit applies to the selected tree node.
                     if (fr.Download == false && Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() >= define.MaxDlFList)
@@ -2863,10 +2863,10 @@ namespace BrareVio
         private void onoffFavorites_ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // どちらがクリックされたかの処理
-            bool x = false;
+            bool dlLimit = false;
             System.Windows.Forms.ToolStripDropDownItem ddi = sender as System.Windows.Forms.ToolStripDropDownItem;
             // On and Off are told apart by the item's text.
-            bool iL = (ddi.Text == "On");
+            bool turnOn = (ddi.Text == "On");
 
             if (MainListView.Focused)
             {
@@ -2878,17 +2878,17 @@ namespace BrareVio
                     #region on処理のときの例外処理
                     // Switching an off list on is refused once 256 lists are on; the loop then
                     // stops, so earlier rows keep their new value and later rows stay unchanged.
-                    if (iL == true && pfl.Download == false && Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() >= define.MaxDlFList)
+                    if (turnOn == true && pfl.Download == false && Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() >= define.MaxDlFList)
                     {
-                        x = true;
+                        dlLimit = true;
                         break;
                     }
                     #endregion
-                    pfl.Download = iL;
+                    pfl.Download = turnOn;
                     #endregion
 
                     // ダウンロードOffに変更されたらモニターもOFFに変更する
-                    if (iL == false)
+                    if (turnOn == false)
                     {
                         // Turning Download off also turns Monitor off, which together with the
                         // monitor handler keeps every monitored list downloaded.
@@ -2910,26 +2910,26 @@ namespace BrareVio
                 #region on処理のときの例外処理
                 // The tree node follows the same limit: over it, Download stays off and only the
                 // warning appears.
-                if (iL == true && fr.Download == false && Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() >= define.MaxDlFList)
+                if (turnOn == true && fr.Download == false && Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() >= define.MaxDlFList)
                 {
-                    x = true;
+                    dlLimit = true;
                 }
                 #endregion
                 else
                 {
-                    fr.Download = iL;
+                    fr.Download = turnOn;
                 }
                 #endregion
 
                 // ダウンロードOffに変更されたらモニターもOFFに変更する
-                if (iL == false)
+                if (turnOn == false)
                 {
                     // Off also clears Monitor on the tree node.
                     fr.Monitor = false;
                 }
 
             }
-            if (x)   // DLリミットオーバー用
+            if (dlLimit)   // DLリミットオーバー用
             {
                 SentinelMessage.Show(SntlMsgId.OverFaveListDownload);
             }

@@ -165,7 +165,7 @@ namespace BrareVio
                 TbpOptions.Title = "Options";
                 GuiTabPageList.Add(TbpOptions);
 
-                fle_GuiTabPage_DQKs_Status TbpDQKsStatus = new fle_GuiTabPage_DQKs_Status((hpdbSystem)Conventional);
+                fle_GuiTabPage_DQKs_Status TbpDQKsStatus = new fle_GuiTabPage_DQKs_Status(Conventional);
                 TbpDQKsStatus.SetToControl();
                 TbpDQKsStatus.Title = "Department Quick Keys Status";
 				GuiTabPageList.Add(TbpDQKsStatus);
@@ -203,7 +203,7 @@ namespace BrareVio
                 TbpOptions.Title = "Options";
                 GuiTabPageList.Add(TbpOptions);
 
-                fle_GuiTabPage_DQKs_Status TbpDQKsStatus = new fle_GuiTabPage_DQKs_Status((hpdbSystem)Trunk, "Department and Site", "Department and Site Quick Keys Status in System");
+                fle_GuiTabPage_DQKs_Status TbpDQKsStatus = new fle_GuiTabPage_DQKs_Status(Trunk, "Department and Site", "Department and Site Quick Keys Status in System");
                 TbpDQKsStatus.Title = "Dept/Site Quick Keys Status";
                 TbpDQKsStatus.SetToControl();
                 GuiTabPageList.Add(TbpDQKsStatus);

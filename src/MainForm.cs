@@ -2480,9 +2480,9 @@ namespace BrareVio
                         {
                             bool autorun = frm.Checkd_GoogleEarth;
 
-                            // Range is converted to decimal for the progress form, which receives
-                            // the negation of the open-after-export flag as its third argument.
-                            ExportKmlProgressForm pform = new ExportKmlProgressForm(path, (decimal)frm.Range, !autorun);
+                            // The progress form receives the negation of the open-after-export flag
+                            // as its third argument.
+                            ExportKmlProgressForm pform = new ExportKmlProgressForm(path, frm.Range, !autorun);
                             if (pform.ShowDialog() == DialogResult.OK)
                             {
                                 if (autorun)

@@ -176,7 +176,6 @@ namespace BrareVio
 			if (Node.Tag is hpdbTrunk)
 			{
 				hpdbTrunk Trunk = (hpdbTrunk)Node.Tag;
-				hpdbTrunk TrunkP25 = (hpdbTrunk)Node.Tag;
 
                 fle_GridPage<hpdbTrunk, hpdbTGroup> TbpTalkGroups = new fle_GridPage<hpdbTrunk, hpdbTGroup>(this.guiTreeView, Trunk, Trunk.TGroupList);
                 TbpTalkGroups.SetToControl();
@@ -190,7 +189,7 @@ namespace BrareVio
 
 				fle_GridPage<hpdbUGroup, hpdbUnitId> TbpUnitIDs;
                 
-                if (TrunkP25.SystemType.SystemType != SystemTypes.Ltr) 
+                if (Trunk.SystemType.SystemType != SystemTypes.Ltr) 
                 {
                     TbpUnitIDs = new fle_GridPage<hpdbUGroup, hpdbUnitId>(null, Trunk.UGroup, Trunk.UGroup.UnitIdList);
                     TbpUnitIDs.SetToControl();
@@ -208,9 +207,9 @@ namespace BrareVio
                 TbpDQKsStatus.SetToControl();
                 GuiTabPageList.Add(TbpDQKsStatus);
 				
-				if (TrunkP25.SystemType.SystemType == SystemTypes.Motorola)
+				if (Trunk.SystemType.SystemType == SystemTypes.Motorola)
 				{
-	                fle_GuiTabPage_FleetMap<hpdbTrunk> TbpFlt_FleetMap = new fle_GuiTabPage_FleetMap<hpdbTrunk>(TrunkP25);
+	                fle_GuiTabPage_FleetMap<hpdbTrunk> TbpFlt_FleetMap = new fle_GuiTabPage_FleetMap<hpdbTrunk>(Trunk);
 	                TbpFlt_FleetMap.SetToControl();
 	                TbpFlt_FleetMap.Title = "Fleet Map";
 	                GuiTabPageList.Add(TbpFlt_FleetMap);

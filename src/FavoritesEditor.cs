@@ -95,12 +95,12 @@ namespace BrareVio
 	        	if (Node.Nodes[0].Tag is string)
 	        	{
 	        		string TagStr = (string)(Node.Nodes[0].Tag);
-	        		if (TagStr == "Calvelin Dummy Message -Favorites List Read Request-")
+	        		if (TagStr == GuiTreeView.ListRequest)
 	        		{
 		        		Node.Nodes.Clear();
 		        		this.guiTreeView.AddRootFavoriteListNode(Node, this.FavoritesList);
 	        		}
-	        		if (TagStr == "Calvelin Dummy Message -System Read Request-")
+	        		if (TagStr == GuiTreeView.SystemRequest)
 	        		{
 		        		Node.Nodes.Clear();
 		        		if (Node.Tag is hpdbSystem)

@@ -899,14 +899,14 @@ namespace BrareVio
                 // The state marker loads that state's data into the master database, then builds
                 // its subtree. Unlike the other branches, the placeholder is not cleared here; the
                 // node is passed to AddHpdbRootNode as it is.
-                if (dummy == "Calvelin Dummy Message -HPDB State Read Request-")
+                if (dummy == GuiTreeView.StateRequest)
                 {
                     StateDb standard = Node.Tag as StateDb;
                     Database.MasterDatabase.Load(standard);
                     // サブノード生成
                     GuiTreeView.AddHpdbRootNode(Node, standard);
                 }
-                else if(dummy == "Calvelin Dummy Message -Favorites List Read Request-")
+                else if(dummy == GuiTreeView.ListRequest)
                 {
                     // The favorites list is looked up by the node's text, so a node's text must
                     // always equal its list name; ProcRenameFavoriteList keeps it in sync.
@@ -919,7 +919,7 @@ namespace BrareVio
                     // サブノード生成
                     GuiTreeView.AddRootFavoriteListNode(Node ,fr);
                 }
-                else if (dummy == "Calvelin Dummy Message -Scope Read Request-")
+                else if (dummy == GuiTreeView.ScopeRequest)
                 {
                     Node.Nodes.Clear();
 
@@ -934,7 +934,7 @@ namespace BrareVio
                     }
 
                 }
-                else if (dummy == "Calvelin Dummy Message -System Read Request-")
+                else if (dummy == GuiTreeView.SystemRequest)
                 {
                     Node.Nodes.Clear();
 

@@ -138,7 +138,7 @@ namespace BrareVio
                 
                 if (value) {
                     if (faveList.Download == false &&
-                        Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() >= 256) {
+                        Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() >= define.MaxDlFList) {
                         
                         is_overwere_download = true;
                     }
@@ -175,7 +175,7 @@ namespace BrareVio
 
                 if (value &&
                     false == faveList.Download &&
-                    Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() >= 256) {
+                    Database.FavoriteDatabase.FaveDbConfig.HowManyIsDL_On() >= define.MaxDlFList) {
 
                     SentinelMessage.Show(SntlMsgId.OverFaveListDownload);
                     break;
@@ -350,7 +350,7 @@ namespace BrareVio
             // グローバルアポイド画面 
             ViewFrequenciesListForm viewForm = new ViewFrequenciesListForm(
                 ProfileDb.Current.Avoids.FrequenciesList,
-                250u,
+                define.MaxGlobalAvoids,
                 ProfileDb.Current.Avoids,
                 "Avoided Frequencies for Search"
                 );
@@ -364,7 +364,7 @@ namespace BrareVio
             // 中間IF交換 
             ViewFrequenciesListForm viewForm = new ViewFrequenciesListForm(
                 ProfileDb.Current.IfExchanges.FrequenciesList,
-                100u,
+                define.MaxIfxFrequencies,
                 ProfileDb.Current.IfExchanges,
                 "Intermediate Frequency Exchange"
                 );

@@ -232,7 +232,7 @@ public partial class ProfileForm : Form{
             {
                 int CsTabPageIndex = tabControl1.TabPages.IndexOf( tabControl1.TabPages["tabPage_ToneOut"] );
                 tabControl1.TabPages["tabPage_ToneOut"].Dispose();
-                GuiGridPanel<pf_ToneOut, pf_ToneOutChannel> panelCustomSearch = new GuiGridPanel<pf_ToneOut, pf_ToneOutChannel>(ProfileDb.Current.ToneOut, ProfileDb.Current.ToneOut.List, 32);
+                GuiGridPanel<pf_ToneOut, pf_ToneOutChannel> panelCustomSearch = new GuiGridPanel<pf_ToneOut, pf_ToneOutChannel>(ProfileDb.Current.ToneOut, ProfileDb.Current.ToneOut.List, define.NumberOfToneoutChannels);
                 panelCustomSearch.SetToControl();
                 TabPage tab = new TabPage("Tone Out");
                 tab.Controls.Add(panelCustomSearch);
@@ -301,7 +301,7 @@ public partial class ProfileForm : Form{
 
         private void AppendPoi_Button_Click(object sender, EventArgs e)
         {
-            if ( ProfileDb.Current.PoiList.List.Count >= 32 )
+            if ( ProfileDb.Current.PoiList.List.Count >= define.MaxPoi )
             {
                 string Aec = "( Max Locations are " + 32.ToString() + " )";
                 SentinelMessage.Show( SntlMsgId.OverLimit, Aec );

@@ -126,7 +126,7 @@ namespace BrareVio
         public void Clear()
         {
             List.Clear();
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < define.NumberOfWxSames; i++)
             {
                 pf_WxSameElement item = new pf_WxSameElement(this);
                 item.MyId.FromHpdb("SameId=" + (i + 1).ToString());
@@ -172,7 +172,7 @@ namespace BrareVio
                     int.TryParse(pt[1], out index);
                 }
             }
-            if (1 <= index && index <= 5)
+            if (1 <= index && index <= define.NumberOfWxSames)
             {
                 return List[index - 1];
             }
@@ -509,7 +509,7 @@ namespace BrareVio
         {
             List.Clear();
             uint freq = 137000000;
-            for (int i = 0; i < 32; i++)
+            for (int i = 0; i < define.NumberOfToneoutChannels; i++)
             {
                 pf_ToneOutChannel item = new pf_ToneOutChannel(this);
                 item.MyId.FromHpdb("ToneOutId=" + (i + 1).ToString());
@@ -538,7 +538,7 @@ namespace BrareVio
                     int.TryParse(pt[1], out index);
                 }
             }
-            if (1 <= index && index <= 32)
+            if (1 <= index && index <= define.NumberOfToneoutChannels)
             {
                 return List[index - 1];
             }

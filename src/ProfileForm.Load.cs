@@ -303,8 +303,7 @@ public partial class ProfileForm : Form{
         {
             if ( ProfileDb.Current.PoiList.List.Count >= define.MaxPoi )
             {
-                string Aec = "( Max Locations are " + 32.ToString() + " )";
-                SentinelMessage.Show( SntlMsgId.OverLimit, Aec );
+                SentinelMessage.Show( SntlMsgId.OverLimit, "( Max Locations are " + define.MaxPoi.ToString() + " )" );
                 return;
             }
 

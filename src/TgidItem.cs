@@ -8,7 +8,7 @@ namespace BrareVio
         private TgidClass Tgid;
         /// <summary>Constructor</summary>
         public TgidItem(HpDB_Node owner)
-            : base((HpDB_Node)owner)
+            : base(owner)
         {
             TitleName = "TGID";
             ItemType = ItemType.Input;

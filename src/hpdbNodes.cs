@@ -750,7 +750,7 @@ namespace BrareVio
             }
             else
             {
-                ((HpDB_Node)dept).AddChild(n);
+                dept.AddChild(n);
             }
             return n;
         }

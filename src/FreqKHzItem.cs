@@ -23,8 +23,7 @@ namespace BrareVio
             uint b0 = Frequency / 1000;
             uint b1 = Frequency % 1000;
 
-            string a = String.Format("{0:D}.{1:D3}", b0, b1);
-            return a;
+            return String.Format("{0:D}.{1:D3}", b0, b1);
         }
         /// <summary>Convert from formated string</summary>
 

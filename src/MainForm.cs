@@ -961,8 +961,13 @@ namespace BrareVio
                 // so the menu handlers act on that node through SelectedNode. Clicking empty space
                 // gives null and clears the selection.
                 MainTreeView.SelectedNode = MainTreeView.GetNodeAt(e.X, e.Y);
-                // Clearing the selection raises no AfterSelect, so the buttons are disabled here.
-                if (MainTreeView.SelectedNode == null) ChangeButtonState(null);
+                // Clearing the selection raises no AfterSelect, so the list is hidden and the
+                // buttons are disabled here, as for a node that holds no record.
+                if (MainTreeView.SelectedNode == null)
+                {
+                    MainListView.Visible = false;
+                    ChangeButtonState(null);
+                }
             }
         }
 

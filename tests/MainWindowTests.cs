@@ -52,6 +52,7 @@ namespace BrareVio.Tests
                     .Invoke(form, new object[] { tree, new MouseEventArgs(MouseButtons.Right, 1, 5, tree.ClientSize.Height - 5, 0) });
                 Assert.Null(tree.SelectedNode);
                 Assert.False(avoid.Enabled);
+                Assert.False(list.Visible);
             }
         }
 

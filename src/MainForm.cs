@@ -1678,8 +1678,8 @@ namespace BrareVio
                 #region リストビュー側
                 if (listFocused)
                 {
-                    // Keeps the parent system of the last selected row; if no row is selected it
-                    // stays empty and the tree is not refreshed.
+                    // Keeps the parent system of the last selected row that has one (a county has
+                    // none); if there is none it stays empty and the tree is not refreshed.
                     string ParentSystemTag = "";
 
                     #region リストビュー登録処理
@@ -1690,7 +1690,7 @@ namespace BrareVio
                         obj.AppendFavorite(fr);
                         // The parent system's string form identifies which part of the favorites
                         // list the tree refresh rebuilds.
-                        ParentSystemTag = obj.ParentSystem.ToString();
+                        if (obj.ParentSystem != null) ParentSystemTag = obj.ParentSystem.ToString();
                     }
                     #endregion
 

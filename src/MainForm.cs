@@ -1224,6 +1224,7 @@ namespace BrareVio
             // profile.
             NewProfileForm frm = new NewProfileForm();
             DialogResult ret = frm.ShowDialog();
+            frm.Dispose();
 
             if (ret == DialogResult.OK)
             {
@@ -1257,6 +1258,7 @@ namespace BrareVio
             // true.
             SelectProfileForm frm = new SelectProfileForm(false);
             DialogResult ret = frm.ShowDialog();
+            frm.Dispose();
 
             if (ret == DialogResult.OK)
             {
@@ -1308,6 +1310,7 @@ namespace BrareVio
 
             SelectProfileForm frm = new SelectProfileForm(true);
             DialogResult ret = frm.ShowDialog();
+            frm.Dispose();
 
             if (ret == DialogResult.OK)
             {
@@ -1362,6 +1365,7 @@ namespace BrareVio
 
             AccessOptionForm frm = new AccessOptionForm(false);
             frm.ShowDialog();
+            frm.Dispose();
 
             Initialize();
         }
@@ -1382,6 +1386,7 @@ namespace BrareVio
 
                 ProfileForm frm = new ProfileForm("Favorites Lists");
                 frm.ShowDialog();
+                frm.Dispose();
 
                 Database.Save();
                 return;
@@ -1392,6 +1397,7 @@ namespace BrareVio
             // rebuild follows.
             AccessOptionForm frm2 = new AccessOptionForm(true);
             frm2.ShowDialog();
+            frm2.Dispose();
         }
 
         // ちょっと復帰（初期設定へ）
@@ -1402,6 +1408,7 @@ namespace BrareVio
             // answer other than OK at any step returns before the clearing form opens.
             SelectHpDriveForm SF = new SelectHpDriveForm(true);
             DialogResult ret = SF.ShowDialog();
+            SF.Dispose();
             if (ret != DialogResult.OK)
             {
                 return;
@@ -1419,6 +1426,7 @@ namespace BrareVio
             #region 初期設定へ戻す
             RestoreFactorySettingForm frm = new RestoreFactorySettingForm();
             frm.ShowDialog();
+            frm.Dispose();
             #endregion
         }
 
@@ -1430,6 +1438,7 @@ namespace BrareVio
             // dialog ends the operation.
             SelectHpDriveForm SF = new SelectHpDriveForm(false);
             DialogResult ret = SF.ShowDialog();
+            SF.Dispose();
             if (ret != DialogResult.OK)
             {
                 return;
@@ -1442,6 +1451,7 @@ namespace BrareVio
             // まとめて更新を行う
             UpdateAllForm frm = new UpdateAllForm();
             frm.ShowDialog();
+            frm.Dispose();
 
             #region 画面初期化要求があった場合
             // Initialize runs only when the update form asks for it, so an update that changed
@@ -1461,6 +1471,7 @@ namespace BrareVio
             // free-space check, update form, then an optional rebuild.
             SelectHpDriveForm SF = new SelectHpDriveForm(false);
             DialogResult ret = SF.ShowDialog();
+            SF.Dispose();
             if (ret != DialogResult.OK)
             {
                 return;
@@ -1472,6 +1483,7 @@ namespace BrareVio
             // ファームウェア更新を行う
             UpdateForm frm = new UpdateForm();
             frm.ShowDialog();
+            frm.Dispose();
 
             #region 画面初期化要求があった場合
             if (frm.IsInitializeRequest())
@@ -1489,6 +1501,7 @@ namespace BrareVio
             // The database update needs no drive selection; it opens its form directly and
             // rebuilds only on request.
             frm.ShowDialog();
+            frm.Dispose();
 
             #region 画面初期化要求があった場合
             if (frm.IsInitializeRequest())
@@ -1505,6 +1518,7 @@ namespace BrareVio
             // full rebuild.
             OptionForm frm = new OptionForm();
             frm.ShowDialog();
+            frm.Dispose();
 
             #region 画面初期化要求があった場合
             if (frm.IsInitializeRequest())
@@ -1521,6 +1535,7 @@ namespace BrareVio
             // passes the current name instead.
             NewFaveFileForm frm = new NewFaveFileForm(null);
             DialogResult ret = frm.ShowDialog();
+            frm.Dispose();
 
             if (ret == DialogResult.OK)
             {
@@ -1560,6 +1575,7 @@ namespace BrareVio
             // source.
             NewFaveFileForm frm = new NewFaveFileForm(null);
             DialogResult ret = frm.ShowDialog();
+            frm.Dispose();
 
             if (ret == DialogResult.OK)
             {
@@ -1611,6 +1627,7 @@ namespace BrareVio
 
             NewFaveFileForm frm = new NewFaveFileForm(yourNode.Text);
             DialogResult ret = frm.ShowDialog();
+            frm.Dispose();
 
             if (ret == DialogResult.OK)
             {
@@ -1670,6 +1687,7 @@ namespace BrareVio
             bool treeFocused = MainTreeView.Focused;
             SelectFavoritesForm frm = new SelectFavoritesForm();
             DialogResult ret = frm.ShowDialog();
+            frm.Dispose();
 
             if (ret == DialogResult.OK)
             {
@@ -2119,6 +2137,7 @@ namespace BrareVio
             {
                 VewFleetMapForm frm = new VewFleetMapForm(trunk);
                 frm.ShowDialog();
+                frm.Dispose();
             }
 
         }
@@ -2155,6 +2174,7 @@ namespace BrareVio
                         // モトローラー専用の表示
                         ViewBandPlanMotForm frm = new ViewBandPlanMotForm(site);
                         frm.ShowDialog();
+                        frm.Dispose();
                         break;
 
                     case SystemTypes.P25_Standard :
@@ -2162,6 +2182,7 @@ namespace BrareVio
                         // P25の表示
                         ViewBandPlanP25Form frm2 = new ViewBandPlanP25Form(site);
                         frm2.ShowDialog();
+                        frm2.Dispose();
                         break;
                 }
             }
@@ -2187,6 +2208,7 @@ namespace BrareVio
 
             SelectFavoritesForm frm = new SelectFavoritesForm(selectedFavoritesListName);
             DialogResult ret = frm.ShowDialog();
+            frm.Dispose();
 
             if (ret == DialogResult.OK)
             {
@@ -2362,6 +2384,7 @@ namespace BrareVio
                 SelectFavoritesForm FaveForm = new SelectFavoritesForm( selectedFavoritesListName);
 
                 DialogResult ret0 = FaveForm.ShowDialog();
+                FaveForm.Dispose();
 
                 if (ret0 == DialogResult.OK)
                 {
@@ -2411,6 +2434,7 @@ namespace BrareVio
                 SelectFavoritesForm FaveForm = new SelectFavoritesForm( selectedFavoritesListName , false);
 
                 DialogResult ret0 = FaveForm.ShowDialog();
+                FaveForm.Dispose();
 
                 if (ret0 == DialogResult.OK)
                 {
@@ -2511,6 +2535,7 @@ namespace BrareVio
                                 // path.
                                 FileLib.ForceDelete(path);
                             }
+                            pform.Dispose();
                         }
                         #endregion
                     }
@@ -2573,6 +2598,7 @@ namespace BrareVio
                         }
 
                     }
+                    FaveForm.Dispose();
                     #endregion
                 }
                 #endregion

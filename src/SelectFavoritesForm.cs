@@ -91,7 +91,9 @@ namespace BrareVio
         private void NewButton_Click(object sender, EventArgs e)
         {
             NewFaveFileForm frm = new NewFaveFileForm(null);
-            if (frm.ShowDialog() != DialogResult.OK) return;
+            DialogResult ret = frm.ShowDialog();
+            frm.Dispose();
+            if (ret != DialogResult.OK) return;
             try
             {
                 FaveConfig fc = Database.FavoriteDatabase.FaveDbConfig;

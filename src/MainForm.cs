@@ -2601,6 +2601,7 @@ namespace BrareVio
                     FaveForm.Dispose();
                     #endregion
                 }
+                frm.Dispose();
                 #endregion
             }
             catch (Exception ex)
